@@ -1,0 +1,103 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Quiz tile for one logo. It stores its answer, hints and alternatives, and hands them over on
+/// tap.
+/// </summary>
+public class Logo_Kawasaki : Logo {
+    private String HintText1 = "an American commercial broadcast television network";
+    private String HintText2 = "Is often nicknamed as the Alphabet Network.";
+    /// <summary>
+    /// Pattern "a _ _": three letters, only the first shown.
+    /// </summary>
+    private String HintText3 = "a _ _";
+    private String Exception_1_Logo_Name = "abc";
+    private String Exception_2_Logo_Name = null;
+    private String Exception_3_Logo_Name = null;
+    //-------------------------------------------------------------
+    private Logo_Kawasaki() {
+        Logoname = "American Broadcasting Company";
+        // Unique slot in GameInformation.isLogoCleared. It must lie within that array's length.
+        LogoIndex = 263;
+        point = 10;
+        gold = 0;
+    }
+    public String Logo_Name {
+        get {
+            return Logoname;
+        }
+    }
+    public int Hint_Point {
+        get {
+            return point;
+        }
+    }
+    public int Gold_Point {
+        get {
+            return gold;
+        }
+    }
+    public int Logo_Index {
+        get {
+            return LogoIndex;
+        }
+    }
+    public bool isCleared {
+        get {
+            return GameInformation.isLogoCleared[Logo_Index];
+        }
+        set {
+            GameInformation.isLogoCleared[Logo_Index] = value;
+        }
+    }
+    //-------------------------------------------------------------
+    private void OnEnable() {
+        // The mark is child 0. It is toggled on every enable to match the stored cleared flag.
+        if (isCleared == false) {
+            transform.GetChild(0).gameObject.SetActive(false);
+        }
+        else {
+            transform.GetChild(0).gameObject.SetActive(true);
+        }
+    }
+    public void ClickToPlay() {
+        GameInformation.image_Name = this.gameObject.GetComponent<Image>().sprite.name;
+        GameInformation.LevelString = SceneManager.GetActiveScene().name;
+        GameInformation.Logo_Name = Logo_Name;
+        GameInformation.Logo_Index = Logo_Index;
+        GameInformation.hintText1 = HintText1;
+        GameInformation.hintText2 = HintText2;
+        GameInformation.hintText3 = HintText3;
+        GameInformation.Logo_Hintpoint = Hint_Point;
+
+        // Each slot is overwritten, with null where this logo has none, so no earlier alternative
+        // remains.
+        if (Exception_1_Logo_Name != null) {
+            GameInformation.exception_1_logo_name = Exception_1_Logo_Name;
+        }
+        else {
+            GameInformation.exception_1_logo_name = null;
+        }
+        if (Exception_2_Logo_Name != null) {
+            GameInformation.exception_2_logo_name = Exception_2_Logo_Name;
+        }
+        else {
+            GameInformation.exception_2_logo_name = null;
+        }
+        if (Exception_3_Logo_Name != null) {
+            GameInformation.exception_3_logo_name = Exception_3_Logo_Name;
+        }
+        else {
+            GameInformation.exception_3_logo_name = null;
+        }
+
+        // Save, then load, then LoadScene. The scene change goes last because it replaces this
+        // tile's scene.
+        SaveAllInformation.SaveInformations();
+        LoadAllInformation.LoadInformation();
+        SceneManager.LoadScene("Playscene");
+    }
+}

@@ -1,0 +1,116 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Button script for one logo; the constructor sets the inherited name, index, hint score and gold.
+/// </summary>
+public class Logo_SevenEleven: Logo 
+{
+	string Exception_3_Logo_Name;
+
+	string HintText1 = "An international chain of convenience stores.";
+	string HintText2 = "58,300 stores (as of January 2016) in 17 countries.";
+	string HintText3 = "7 _ _ e _ _ _";
+
+	/// <summary>
+	/// Accepted spellings besides "7-Eleven"; the third slot stays null and clears any earlier
+	/// value.
+	/// </summary>
+	string Exception_1_Logo_Name = "Seven Eleven";
+	string Exception_2_Logo_Name = "7 Eleven";
+
+	Logo_SevenEleven()
+	{
+		Logoname = "7-Eleven";
+		// Index into GameInformation.isLogoCleared; must be unique among logos and inside that
+		// array.
+		LogoIndex = 108;
+		point = 10;
+		gold = 0;
+	}
+	public string Logo_Name 
+	{
+		get { return Logoname;}
+	}
+	public int Hint_Point 
+	{
+		get { return point;}
+	}
+	public int Gold_Point 
+	{
+		get { return gold;}
+	}
+	public int Logo_Index 
+	{
+		get { return LogoIndex;}
+	}
+	public bool isCleared
+	{
+		get{return GameInformation.isLogoCleared[Logo_Index];}
+		set{GameInformation.isLogoCleared[Logo_Index] = value;}
+	}
+	/// <summary>
+	/// Child 0 must be the solved mark; shown only when this logo is cleared, rechecked on every
+	/// enable.
+	/// </summary>
+	void OnEnable()
+	{
+		if(!isCleared)
+		{
+			transform.GetChild(0).gameObject.SetActive(false);
+		}
+		else
+		{
+			transform.GetChild(0).gameObject.SetActive(true);
+		}
+	}
+
+	/// <summary>
+	/// Values are copied into static GameInformation because this object does not survive loading
+	/// Playscene.
+	/// </summary>
+	public void ClickToPlay()
+	{
+		GameInformation.image_Name = gameObject.GetComponent<Image>().sprite.name;
+		GameInformation.LevelString = SceneManager.GetActiveScene().name;
+		GameInformation.Logo_Name = Logo_Name;
+		GameInformation.Logo_Index = Logo_Index;
+		GameInformation.hintText1 = HintText1;
+		GameInformation.hintText2 = HintText2;
+		GameInformation.hintText3 = HintText3;
+		GameInformation.Logo_Hintpoint = Hint_Point;
+
+		// A null alternative still overwrites the shared slot, so one logo's answers never leak
+		// into the next.
+		if(Exception_1_Logo_Name != null)
+		{
+			GameInformation.exception_1_logo_name = Exception_1_Logo_Name;
+		}
+		else
+		{
+			GameInformation.exception_1_logo_name = null;
+		}
+		if(Exception_2_Logo_Name  != null)
+		{
+			GameInformation.exception_2_logo_name = Exception_2_Logo_Name ;
+		}
+		else
+		{
+			GameInformation.exception_2_logo_name = null;
+		}
+		if(Exception_3_Logo_Name != null)
+		{
+			GameInformation.exception_3_logo_name = Exception_3_Logo_Name;
+		}
+		else
+		{
+			GameInformation.exception_3_logo_name = null;
+		}
+		// Progress is saved and then reloaded before the scene changes.
+		SaveAllInformation.SaveInformations();
+		LoadAllInformation.LoadInformation();
+
+		SceneManager.LoadScene("Playscene");
+	}
+}

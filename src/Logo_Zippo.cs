@@ -1,0 +1,112 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Button script for one logo; the constructor sets the inherited name, index, hint score and gold.
+/// </summary>
+public class Logo_Zippo : Logo 
+{
+	string Exception_1_Logo_Name ;
+	string Exception_2_Logo_Name;
+	string Exception_3_Logo_Name;
+
+	string HintText1 = "A reusable metal lighter by American Manufacturing Company of Bradford, Pennsylvania, USA.";
+	string HintText2 = "Since its invention it has been sold around the world and have been described 'a legendary and distinct symbol of Americana'";
+	string HintText3 = "Z _ _ _ o";
+
+	Logo_Zippo()
+	{
+		Logoname = "Zippo";
+		// Index into GameInformation.isLogoCleared; must be unique among logos and inside that
+		// array.
+		LogoIndex = 125;
+		point = 10;
+		gold = 0;
+	}
+	public string Logo_Name 
+	{
+		get { return Logoname;}
+	}
+	public int Hint_Point 
+	{
+		get { return point;}
+	}
+	public int Gold_Point 
+	{
+		get { return gold;}
+	}
+	public int Logo_Index 
+	{
+		get { return LogoIndex;}
+	}
+	public bool isCleared
+	{
+		get{return GameInformation.isLogoCleared[Logo_Index];}
+		set{GameInformation.isLogoCleared[Logo_Index] = value;}
+	}
+
+	/// <summary>
+	/// Child 0 must be the solved mark; shown only when this logo is cleared, rechecked on every
+	/// enable.
+	/// </summary>
+	void OnEnable()
+	{
+		if(!isCleared)
+		{
+			transform.GetChild(0).gameObject.SetActive(false);
+		}
+		else
+		{
+			transform.GetChild(0).gameObject.SetActive(true);
+		}
+	}
+
+	/// <summary>
+	/// Values are copied into static GameInformation because this object is gone after the scene
+	/// loads.
+	/// </summary>
+	public void ClickToPlay()
+	{
+		// The sprite name on this button's Image is what passes the picture to the play screen.
+		GameInformation.image_Name = gameObject.GetComponent<Image>().sprite.name;
+		GameInformation.LevelString = SceneManager.GetActiveScene().name;
+		GameInformation.Logo_Name = Logo_Name;
+		GameInformation.Logo_Index = Logo_Index;
+		GameInformation.hintText1 = HintText1;
+		GameInformation.hintText2 = HintText2;
+		GameInformation.hintText3 = HintText3;
+		GameInformation.Logo_Hintpoint = Hint_Point;
+
+		// All alternatives are null here; the null branches clear values left by an earlier logo.
+		if(Exception_1_Logo_Name != null)
+		{
+			GameInformation.exception_1_logo_name = Exception_1_Logo_Name;
+		}
+		else
+		{
+			GameInformation.exception_1_logo_name = null;
+		}
+		if(Exception_2_Logo_Name  != null)
+		{
+			GameInformation.exception_2_logo_name = Exception_2_Logo_Name ;
+		}
+		else
+		{
+			GameInformation.exception_2_logo_name = null;
+		}
+		if(Exception_3_Logo_Name != null)
+		{
+			GameInformation.exception_3_logo_name = Exception_3_Logo_Name;
+		}
+		else
+		{
+			GameInformation.exception_3_logo_name = null;
+		}
+		// Save, then reload, before leaving the scene.
+		SaveAllInformation.SaveInformations();
+		LoadAllInformation.LoadInformation();
+
+		SceneManager.LoadScene("Playscene");
+	}
+}
