@@ -119,6 +119,7 @@ public static class Program
     {
         Add<LevelManager>("LevelManager");
         Add<Text>("Level_Indicator");
+        Add<Text>("Cleared_logo_counter");
         ToMenu toMenu = Add<ToMenu>("Button - MENU");
         Bind(toMenu.gameObject, toMenu.BackToMenu);
         Add<Text>("HintPoint").gameObject.AddComponent<HintPoint>();

@@ -16,8 +16,10 @@ public class LevelManager : MonoBehaviour {
         // GameInformation.
         LoadAllInformation.LoadInformation();
         level_indicator = GameObject.Find("Level_Indicator").GetComponent<Text>();
+        Cleared_logo_counter = GameObject.Find("Cleared_logo_counter").GetComponent<Text>();
         ToMenu = GameObject.Find("Button - MENU").GetComponent<ToMenu>();
         Level_indicator();
+        ClearedLogoCounter();
     }
 
     //
@@ -32,6 +34,7 @@ public class LevelManager : MonoBehaviour {
 
     public void ClearedLogoCounter()
     {
+        Cleared_logo_counter.text = GameInformation.array_cleared_logos[GetLevelIndex()] + " / " + MaxLogos;
     }
 
     //

@@ -15,6 +15,7 @@ public class MenuManager : MonoBehaviour
 
 	// Use this for initialization
 	void Start () {
+        LoadAllInformation.LoadInformation();
         // The order of the children gives each button's level index, which must match the order of
         // GameInformation.array_cleared_logos.
         bttns = new Button[scrollPanel.transform.childCount];
