@@ -124,9 +124,9 @@ public static class Program
         Bind(toMenu.gameObject, toMenu.BackToMenu);
         Add<Text>("HintPoint").gameObject.AddComponent<HintPoint>();
         Add<ScoreManager>("ScoreManager");
-        foreach (Type type in typeof(Logo).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Logo))).OrderBy(LogoIndex))
+        foreach (Type type in typeof(Logo).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Logo)))
+            .Select(t => (type: t, index: LogoIndex(t))).Where(logo => logo.index / LogosPerLevel == level).OrderBy(logo => logo.index).Select(logo => logo.type))
         {
-            if (LogoIndex(type) / LogosPerLevel != level) { continue; }
             GameObject tile = Add(type.Name);
             tile.AddComponent<Image>().sprite = Resources.Load<GameObject>(type.Name).GetComponent<SpriteRenderer>().sprite;
             Bind(tile, Method(tile.AddComponent(type), "ClickToPlay"));
