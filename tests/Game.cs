@@ -7,11 +7,14 @@ using System.Text;
 /// <summary>Runs the example program on commands, as a player would, with saves of its own.</summary>
 static class Game
 {
-    /// <summary>A file for the saves that only this test uses, holding these lines.</summary>
+    /// <summary>
+    /// A file for the saves that only this test uses, holding these lines, deleted when the tests end.
+    /// </summary>
     public static string Saves(params string[] lines)
     {
         string file = Path.GetTempFileName();
         File.WriteAllLines(file, lines);
+        AppDomain.CurrentDomain.ProcessExit += (sender, e) => File.Delete(file);
         return file;
     }
 
@@ -25,6 +28,8 @@ static class Game
         ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true };
         start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Example.dll"));
         start.Environment["PLAYERPREFS_FILE"] = saves;
+        // no debugging pipes, which a killed program would leave behind in the temp folder
+        start.Environment["DOTNET_EnableDiagnostics"] = "0";
         using Process program = Process.Start(start);
         // An empty line only prints the commands, which marks the end of the last screen.
         program.StandardInput.WriteLine(string.Join("\n", commands) + "\n");
