@@ -26,9 +26,9 @@ public class LevelManager : MonoBehaviour {
     // implement the escape key function to go back to the menu
     //
     void Update () {
-        // GetKey is true every frame the key is held, so BackToMenu can be called on several
-        // frames before the scene changes.
-        if (Input.GetKey(KeyCode.Escape))
+        // GetKeyUp, as on the play screen: GetKey would still be true when the menu starts, and
+        // Escape held on the menu quits the game.
+        if (Input.GetKeyUp(KeyCode.Escape))
         { ToMenu.BackToMenu(); }
     }
 
