@@ -60,37 +60,28 @@ public class LevelManager : MonoBehaviour {
         // Scene names are read as the word "Level" followed by a number, so index 5 is the first
         // digit; "Level0" (6 chars) shows "Level 1", "Level9" shows "Level 10", "Level14" (7
         // chars) shows "Level 15".
-        char[] num = new char[SceneManager.GetActiveScene().name.Length];
-        num = SceneManager.GetActiveScene().name.ToCharArray();
+        char[] num = SceneManager.GetActiveScene().name.ToCharArray();
         string showOnScreen = "Level ";
 
         // Only names of 6 to 8 characters get a number; any other length leaves the text as "Level
         // " with nothing after it. A non-digit in these positions makes int.Parse throw.
         if (num.Length == 6)
         {
-            var a = num[5].ToString();
-            var newnum = int.Parse(a);
+            var newnum = int.Parse(num[5].ToString());
             newnum++;
             showOnScreen += newnum;
         }
         // Two-digit scene numbers: "Level10" gives 10, shown as 11.
         if (num.Length == 7)
         {
-            var a = num[5].ToString();
-            var b = num[6].ToString();
-            var c = a + b;
-            var newnum = int.Parse(c);
+            var newnum = int.Parse(num[5].ToString() + num[6].ToString());
             newnum++;
             showOnScreen += newnum;
         }
         // Three-digit scene numbers, e.g. "Level100" shows "Level 101".
         if (num.Length == 8)
         {
-            var a = num[5].ToString();
-            var b = num[6].ToString();
-            var c = num[7].ToString();
-            var d = a + b + c;
-            var newnum = int.Parse(d);
+            var newnum = int.Parse(num[5].ToString() + num[6].ToString() + num[7].ToString());
             newnum++;
             showOnScreen += newnum;
         }
@@ -104,33 +95,22 @@ public class LevelManager : MonoBehaviour {
     //
     int GetLevelIndex()
     {
-        char[] num = new char[SceneManager.GetActiveScene().name.Length];
-        num = SceneManager.GetActiveScene().name.ToCharArray();
+        char[] num = SceneManager.GetActiveScene().name.ToCharArray();
 
         // Unlike Level_indicator, this returns the zero-based scene number without adding one, so
         // "Level3" gives 3.
         if (num.Length == 6)
         {
-            string a = num[5].ToString();
-            levelIndex = int.Parse(a);
+            levelIndex = int.Parse(num[5].ToString());
             return levelIndex;
         }
         if (num.Length == 7)
         {
-            string a = num[5].ToString();
-            string b = num[6].ToString();
-            string c = a + b;
-            int newnum = int.Parse(c);
-            return newnum;
+            return int.Parse(num[5].ToString() + num[6].ToString());
         }
         if (num.Length == 8)
         {
-            string a = num[5].ToString();
-            string b = num[6].ToString();
-            string c = num[7].ToString();
-            string d = a + b + c;
-            int e = int.Parse(d);
-            return e;
+            return int.Parse(num[5].ToString() + num[6].ToString() + num[7].ToString());
         }
         // Sentinel for a scene name whose length is not 6 to 8; callers must check for it before
         // using the result as an index.

@@ -145,15 +145,11 @@ public class PlaySceneManager : MonoBehaviour
         }
         if(level.Length == 7)
         {
-            string LevelNumber = level[5].ToString() + level[6].ToString();
-            int levelIndex = int.Parse(LevelNumber);
-            return levelIndex;
+            return int.Parse(level[5].ToString() + level[6].ToString());
         }
         if(level.Length == 8)
         {
-            string LevelNumber = level[5].ToString() + level[6].ToString() + level[7].ToString();
-            int levelIndex = int.Parse(LevelNumber);
-            return levelIndex;
+            return int.Parse(level[5].ToString() + level[6].ToString() + level[7].ToString());
         }
         return int.MinValue;
     }
@@ -173,15 +169,13 @@ public class PlaySceneManager : MonoBehaviour
         }
         if(level.Length == 7)
         {
-            string Level = level[5].ToString() + level[6].ToString();
-            int levelNumber = int.Parse(Level);
+            int levelNumber = int.Parse(level[5].ToString() + level[6].ToString());
             levelNumber++;
             message = message + levelNumber;
         }
         if(level.Length == 8)
         {
-            string Level = level[5].ToString() + level[6].ToString() + level[7].ToString();
-            int levelNumber = int.Parse(Level);
+            int levelNumber = int.Parse(level[5].ToString() + level[6].ToString() + level[7].ToString());
             levelNumber++;
             message = message + levelNumber;
         }
